@@ -401,7 +401,7 @@ namespace ConstanciaExAlumno
                 constancia.desc_estatus = infoAlumno.Rows[0]["estatus_alumno"].ToString();
 
                 // Materias aprobadas
-                DataTable materias_aprobadas = materiasAprobadasTableAdapter.GetData(constancia.clave_unica, constancia.carrera, constancia.plan_estudios);
+                DataTable materias_aprobadas = materiasAprobadasTableAdapter.GetData(constancia.clave_unica, constancia.clave_carrera, constancia.plan_estudios);
                 // With no row, the count shows as "0" in the sentence instead of being blank.
                 if (materias_aprobadas.Rows.Count == 0) constancia.num_mat_apr = "0";
                 else constancia.num_mat_apr = materias_aprobadas.Rows[0]["materias_aprobadas"].ToString();

@@ -11,7 +11,6 @@ using System.Diagnostics;
 using System.Runtime.Serialization;
 using System.Xml.Schema;
 using System.Xml.Serialization;
-using Utilidades;
 using CalcularAlumnosDatosFacultad;
 
 namespace ConstanciaExAlumno
@@ -24,9 +23,9 @@ namespace ConstanciaExAlumno
             protected override void OnRowDeleting(DataRowChangeEventArgs e)
             {
                 base.OnRowDeleting(e);
-                if (this.q != null)
+                if (this.NivelesEnKardexRowDeleting != null)
                 {
-                    this.q(this, new NivelesEnKardexRowChangeEvent((NivelesEnKardexRow)e.Row, e.Action));
+                    this.NivelesEnKardexRowDeleting(this, new NivelesEnKardexRowChangeEvent((NivelesEnKardexRow)e.Row, e.Action));
                 }
             }
 
