@@ -15,6 +15,7 @@ namespace CrystalDecisions.Windows.Forms
             Multiline = true;
             ReadOnly = true;
             ScrollBars = ScrollBars.Both;
+            TabStop = false;
         }
 
         public int ActiveViewIndex { get; set; }
