@@ -42,17 +42,8 @@ INSERT INTO inscripciones VALUES (1001, 201, 'ARQ', 2009, '2010-2011', 'S1');";
             Ejecuta(Base + sql);
         }
 
-        public static void Ejecuta(string sql)
-        {
-            using (MySqlConnection conexion = new MySqlConnection(Cadena))
-            using (MySqlCommand comando = new MySqlCommand(sql, conexion))
-            {
-                conexion.Open();
-                comando.ExecuteNonQuery();
-            }
-        }
-
-        public static object Consulta(string sql)
+        /// <summary>Ejecuta el SQL y regresa el primer valor que da, si da alguno</summary>
+        public static object Ejecuta(string sql)
         {
             using (MySqlConnection conexion = new MySqlConnection(Cadena))
             using (MySqlCommand comando = new MySqlCommand(sql, conexion))

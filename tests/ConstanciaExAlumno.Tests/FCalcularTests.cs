@@ -16,7 +16,7 @@ namespace ConstanciaExAlumno.Tests
             Datos.Prepara();
 
             Assert.Equal("", Calcula("1001"));
-            Assert.Equal("4/4/3/2009", Datos.Consulta("SELECT CONCAT(materias_cursadas, '/', materias_aprobadas, '/', clave_area_especializacion, '/', generacion) FROM materias_aprobadas WHERE clave_unica = 1001"));
+            Assert.Equal("4/4/3/2009", Datos.Ejecuta("SELECT CONCAT(materias_cursadas, '/', materias_aprobadas, '/', clave_area_especializacion, '/', generacion) FROM materias_aprobadas WHERE clave_unica = 1001"));
         }
 
         [Fact]
@@ -27,7 +27,7 @@ namespace ConstanciaExAlumno.Tests
             Datos.Ejecuta("INSERT INTO kardex VALUES (1001, 201, 'ARQ', 2009, '2010-2011', 'S1', '9', 'A');");
             Calcula("1001");
 
-            Assert.Equal("1 5", Datos.Consulta("SELECT CONCAT(COUNT(*), ' ', MAX(materias_aprobadas)) FROM materias_aprobadas WHERE clave_unica = 1001"));
+            Assert.Equal("1 5", Datos.Ejecuta("SELECT CONCAT(COUNT(*), ' ', MAX(materias_aprobadas)) FROM materias_aprobadas WHERE clave_unica = 1001"));
             Assert.Contains("<b>5 materias del plan", Datos.Constancia());
         }
 
@@ -38,7 +38,7 @@ namespace ConstanciaExAlumno.Tests
                 (1001, 'ARQ', 2009, 0, 2009, 4, 4, NULL), (1004, 'ARQ', 2009, 0, 2010, 1, 1, NULL), (1005, 'OTRA', 2009, 0, 2009, 9, 9, NULL);");
             new FCalcular().Asigna_OrdenxGeneracion_Individual(Datos.Cadena, "ARQ");
 
-            Assert.Equal("1001:1,1002:3,1003:2,1004:1,1005:-", Datos.Consulta(
+            Assert.Equal("1001:1,1002:3,1003:2,1004:1,1005:-", Datos.Ejecuta(
                 "SELECT GROUP_CONCAT(clave_unica, ':', IFNULL(orden_generacion, '-') ORDER BY clave_unica) FROM materias_aprobadas"));
         }
 
