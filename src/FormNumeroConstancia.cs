@@ -27,21 +27,20 @@ namespace ConstanciaExAlumno
 			if (e.KeyCode == Keys.Return)
 			{
 				// Must match the Aceptar handler so both paths store the same trimmed value.
-				num_recibo = textBoxNumeroRecibo.Text.ToString().Trim();
-				base.Close();
+				num_recibo = textBoxNumeroRecibo.Text.Trim();
+				this.Close();
 			}
 		}
 
 		private void buttonAceptar_Click(object sender, EventArgs e)
 		{
-			num_recibo = textBoxNumeroRecibo.Text.ToString().Trim();
-			base.Close();
+			num_recibo = textBoxNumeroRecibo.Text.Trim();
+			this.Close();
 		}
 
 		protected override void Dispose(bool disposing)
 		{
-			var flag = disposing;
-			if (flag)
+			if (disposing)
 			{
 				if (components != null)
 				{
