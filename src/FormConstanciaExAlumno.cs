@@ -85,10 +85,9 @@ namespace ConstanciaExAlumno
 
             FormNumeroConstancia _FormNumeroConstancia = new FormNumeroConstancia();
             _FormNumeroConstancia.ShowDialog();
-            string num_tmp = _FormNumeroConstancia.num_recibo;
+            constancia.numero_recibo = _FormNumeroConstancia.num_recibo;
             _FormNumeroConstancia.Dispose();
             _FormNumeroConstancia = null;            
-            constancia.numero_recibo = num_tmp;
 
             InitializeComponent();
             // This must come after InitializeComponent, because the table adapters are created
@@ -196,9 +195,9 @@ namespace ConstanciaExAlumno
                 // is the article. The second and third words become puesto and nombre. This relies
                 // on the cargo having at least three words.
                 string[] resp_arr = responsable_unidad_apr.Trim().ToUpper().Split(new char[] { ' ' });
-                presidente = resp_arr[0] as string; 
-                puesto = resp_arr[1] as string; 
-                nombre = resp_arr[2] as string;
+                presidente = resp_arr[0]; 
+                puesto = resp_arr[1]; 
+                nombre = resp_arr[2];
                 // The article decides the grammatical gender of the heading: "EL" gives SUSCRITO,
                 // anything else gives SUSCRITA.
                 encabezado_suscrito = (presidente == "EL") ? "SUSCRITO" : "SUSCRITA";
