@@ -1139,42 +1139,6 @@ namespace ConstanciaExAlumno {
         
         public partial class EstadoMateriasDataTable {
             
-            public event EstadoMateriasRowChangeEventHandler EstadoMateriasRowChanging {
-                add {
-                    this.EstadoMateriasRowChangingHandler += value;
-                }
-                remove {
-                    this.EstadoMateriasRowChangingHandler -= value;
-                }
-            }
-            
-            public event EstadoMateriasRowChangeEventHandler EstadoMateriasRowChanged {
-                add {
-                    this.EstadoMateriasRowChangedHandler += value;
-                }
-                remove {
-                    this.EstadoMateriasRowChangedHandler -= value;
-                }
-            }
-            
-            public event EstadoMateriasRowChangeEventHandler EstadoMateriasRowDeleting {
-                add {
-                    this.EstadoMateriasRowDeletingHandler += value;
-                }
-                remove {
-                    this.EstadoMateriasRowDeletingHandler -= value;
-                }
-            }
-            
-            public event EstadoMateriasRowChangeEventHandler EstadoMateriasRowDeleted {
-                add {
-                    this.EstadoMateriasRowDeletedHandler += value;
-                }
-                remove {
-                    this.EstadoMateriasRowDeletedHandler -= value;
-                }
-            }
-            
             [global::System.Diagnostics.DebuggerNonUserCode()]
             internal void InitVars() {
                 this.columnclave_unica = base.Columns["clave_unica"];
@@ -1216,32 +1180,32 @@ namespace ConstanciaExAlumno {
             [global::System.Diagnostics.DebuggerNonUserCode()]
             protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanged(e);
-                if ((this.EstadoMateriasRowChangedHandler != null)) {
-                    this.EstadoMateriasRowChangedHandler(this, new EstadoMateriasRowChangeEvent(((EstadoMateriasRow)(e.Row)), e.Action));
+                if ((this.EstadoMateriasRowChanged != null)) {
+                    this.EstadoMateriasRowChanged(this, new EstadoMateriasRowChangeEvent(((EstadoMateriasRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCode()]
             protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanging(e);
-                if ((this.EstadoMateriasRowChangingHandler != null)) {
-                    this.EstadoMateriasRowChangingHandler(this, new EstadoMateriasRowChangeEvent(((EstadoMateriasRow)(e.Row)), e.Action));
+                if ((this.EstadoMateriasRowChanging != null)) {
+                    this.EstadoMateriasRowChanging(this, new EstadoMateriasRowChangeEvent(((EstadoMateriasRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCode()]
             protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleted(e);
-                if ((this.EstadoMateriasRowDeletedHandler != null)) {
-                    this.EstadoMateriasRowDeletedHandler(this, new EstadoMateriasRowChangeEvent(((EstadoMateriasRow)(e.Row)), e.Action));
+                if ((this.EstadoMateriasRowDeleted != null)) {
+                    this.EstadoMateriasRowDeleted(this, new EstadoMateriasRowChangeEvent(((EstadoMateriasRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCode()]
             protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleting(e);
-                if ((this.EstadoMateriasRowDeletingHandler != null)) {
-                    this.EstadoMateriasRowDeletingHandler(this, new EstadoMateriasRowChangeEvent(((EstadoMateriasRow)(e.Row)), e.Action));
+                if ((this.EstadoMateriasRowDeleting != null)) {
+                    this.EstadoMateriasRowDeleting(this, new EstadoMateriasRowChangeEvent(((EstadoMateriasRow)(e.Row)), e.Action));
                 }
             }
         }

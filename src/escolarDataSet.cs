@@ -591,13 +591,13 @@ namespace ConstanciaExAlumno
 
             private DataColumn columnestado_materia;
 
-            private EstadoMateriasRowChangeEventHandler EstadoMateriasRowChangingHandler;
+            public event EstadoMateriasRowChangeEventHandler EstadoMateriasRowChanging;
 
-            private EstadoMateriasRowChangeEventHandler EstadoMateriasRowChangedHandler;
+            public event EstadoMateriasRowChangeEventHandler EstadoMateriasRowChanged;
 
-            private EstadoMateriasRowChangeEventHandler EstadoMateriasRowDeletingHandler;
+            public event EstadoMateriasRowChangeEventHandler EstadoMateriasRowDeleting;
 
-            private EstadoMateriasRowChangeEventHandler EstadoMateriasRowDeletedHandler;
+            public event EstadoMateriasRowChangeEventHandler EstadoMateriasRowDeleted;
 
             [DebuggerNonUserCode]
             public EstadoMateriasDataTable()
